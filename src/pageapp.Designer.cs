@@ -490,7 +490,6 @@ namespace App
             foreach (var field in typeof(pageapp).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
                 if (field.GetValue(this) is System.Windows.Forms.Control control) control.Name = field.Name;
             AutoScroll = true;
-            Size = new System.Drawing.Size(1000, 700);
             ResumeLayout(false);
             PerformLayout();
         }
