@@ -67,7 +67,7 @@ namespace App
           NewDownload.Checked = true;              break;
       }
         }
-        private void ComboBox18TabIndexChanged(object sender, System.EventArgs e) {
+        private void ComboBox18TextChanged(object sender, System.EventArgs e) {
       var text = comboBox18.Text;
       switch (text) {
         case "Avast 22.9.6033":
@@ -460,7 +460,7 @@ namespace App
             Tile(out panel15, out label44, out label45, out label43, out panel35, out pictureBox15, out comboBox15, out button15, "Microsoft Office", ComboBox15TextChanged, Button15Click, "Microsoft Office 2019 (x32)", "Microsoft Office 2019 (x64)", "Microsoft Office 2016 (x32)", "Microsoft Office 2016 (x64)", "Microsoft Office 2013 (x32)", "Microsoft Office 2013 (x64)", "Microsoft Office 2010 (x32,x64)");
             Tile(out panel16, out label47, out label48, out label46, out panel36, out pictureBox16, out comboBox16, out button16, "7-Zip", ComboBox16TextChanged, Button16Click, "Zzip x32", "Zzip x64");
             Tile(out panel17, out label50, out label51, out label49, out panel37, out pictureBox17, out comboBox17, out button17, "Cheat Engine", ComboBox17TextChanged, Button17Click, "CheatEngine (x32,x64)");
-            Tile(out panel18, out label53, out label54, out label52, out panel38, out pictureBox18, out comboBox18, out button18, "Avast Free Antivirus", ComboBox18TabIndexChanged, Button18Click, "Avast 22.9.6033");
+            Tile(out panel18, out label53, out label54, out label52, out panel38, out pictureBox18, out comboBox18, out button18, "Avast Free Antivirus", ComboBox18TextChanged, Button18Click, "Avast 22.9.6033");
             Tile(out panel19, out label59, out label60, out label58, out panel39, out pictureBox19, out comboBox19, out button19, "Telegram Desktop", ComboBox19TextChanged, Button19Click, "TelegramDesktop 4.4.1 (x32,x64)");
             Tile(out panel20, out label56, out label57, out label55, out panel40, out pictureBox20, out comboBox20, out button20, "SHAREit", ComboBox20TextChanged, Button20Click, "SHAREit 4.0.6.177 PC (x32,x64)");
             Tile(out panel43, out label62, out label63, out label61, out panel59, out pictureBox21, out comboBox21, out button21, "AnyMP4 Screen Recorder", ComboBox21TextChanged, Button21Click, "Recorder 1.3.82 (x32,x64)");
