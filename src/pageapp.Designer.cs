@@ -4,8 +4,7 @@ namespace App
     partial class pageapp
     {
         private void Button15Click(object sender, System.EventArgs e) {
-            var text = comboBox15.Text;
-            switch (text) {
+            switch (comboBox15.Text) {
         case "Microsoft Office 2019 (x32)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser02/Category01/Office/Microsoft.Office_2019/Microsoft.Office_2019_Pro.Plus.v2206_Build_15330.20266_Windows_32Bit.rar?90787";
           NewDownload.Checked = true;              break;
@@ -30,8 +29,7 @@ namespace App
       }
         }
         private void ComboBox16TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox16.Text;
-      switch (text) {
+      switch (comboBox16.Text) {
         case "Zzip x32":
           label46.Text = "1.2 MB";
           break;
@@ -41,8 +39,7 @@ namespace App
         }
         
         private void Button16Click(object sender, System.EventArgs e) {
-            var text = comboBox16.Text;
-            switch (text) {
+            switch (comboBox16.Text) {
         case "Zzip x32":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Compress/7-Zip/7-Zip_22.00_Windows_32Bit.rar?53300";
           NewDownload.Checked = true;              break;
@@ -52,168 +49,147 @@ namespace App
       }
         }
         private void ComboBox17TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox17.Text;
-      switch (text) {
+      switch (comboBox17.Text) {
         case "CheatEngine (x32,x64)":
           label49.Text = "9 MB";              break;
       }
         }
         
         private void Button17Click(object sender, System.EventArgs e) {
-            var text = comboBox17.Text;
-            switch (text) {
+            switch (comboBox17.Text) {
         case "CheatEngine (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser03/96/11/01/Cheat.Engine_6.4_Windows.rar?43252";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox18TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox18.Text;
-      switch (text) {
+      switch (comboBox18.Text) {
         case "Avast 22.9.6033":
           label52.Text = "697 MB";              break;
       }
         }
         
         private void Button18Click(object sender, System.EventArgs e) {
-            var text = comboBox18.Text;
-            switch (text) {
+            switch (comboBox18.Text) {
         case "Avast 22.9.6033":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/AntiVirus/Avast.Free.Antivirus/Avast.Free.Antivirus_22.9.6033_Windows.rar?92372";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox19TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox19.Text;
-      switch (text) {
+      switch (comboBox19.Text) {
         case "TelegramDesktop 4.4.1 (x32,x64)":
           label58.Text = "35 MB";              break;
       }
         }
         
         private void Button19Click(object sender, System.EventArgs e) {
-            var text = comboBox19.Text;
-            switch (text) {
+            switch (comboBox19.Text) {
         case "TelegramDesktop 4.4.1 (x32,x64)":
           textBox1.Text = "https://dl.yasdl.com/2022/Software/Telegram.Desktop.4.4.1_YasDL.com.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox20TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox20.Text;
-      switch (text) {
+      switch (comboBox20.Text) {
         case "SHAREit 4.0.6.177 PC (x32,x64)":
           label55.Text = "6 MB";              break;
       }
         }
         
         private void Button20Click(object sender, System.EventArgs e) {
-            var text = comboBox20.Text;
-            switch (text) {
+            switch (comboBox20.Text) {
         case "SHAREit 4.0.6.177 PC (x32,x64)":
           textBox1.Text = "https://dl.yasdl.com/2017/Software/SHAREit.4.0.6.177_YasDL.com.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox22TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox22.Text;
-      switch (text) {
+      switch (comboBox22.Text) {
         case "Trojan Remover 3.2.7.1715 (x32,x64)":
           label64.Text = "133 MB";              break;
       }
         }
         
         private void Button22Click(object sender, System.EventArgs e) {
-            var text = comboBox22.Text;
-            switch (text) {
+            switch (comboBox22.Text) {
         case "Trojan Remover 3.2.7.1715 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser02/Category01/AntiVirus/Loaris.Trojan.Remover/Loaris.Trojan.Remover_3.2.7.1715_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox21TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox21.Text;
-      switch (text) {
+      switch (comboBox21.Text) {
         case "Recorder 1.3.82 (x32,x64)":
           label61.Text = "89 MB";              break;
       }
         }
         
         private void Button21Click(object sender, System.EventArgs e) {
-            var text = comboBox21.Text;
-            switch (text) {
+            switch (comboBox21.Text) {
         case "Recorder 1.3.82 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser02/Category01/Other/AnyMP4.Screen.Recorder/AnyMP4.Screen.Recorder_1.3.82_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox23TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox23.Text;
-      switch (text) {
+      switch (comboBox23.Text) {
         case "Recorder 6.0 (x64)":
           label67.Text = "87 MB";              break;
       }
         }
         
         private void Button23Click(object sender, System.EventArgs e) {
-            var text = comboBox23.Text;
-            switch (text) {
+            switch (comboBox23.Text) {
         case "Recorder 6.0 (x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser02/Category01/Other/FonePaw.Screen.Recorder/FonePaw.Screen.Recorder_6.0_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox24TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox24.Text;
-      switch (text) {
+      switch (comboBox24.Text) {
         case "(x64) Pro 2022 Premium v21.0.2.138":
           label70.Text = "1.1 GB";              break;
       }
         }
         
         private void Button24Click(object sender, System.EventArgs e) {
-            var text = comboBox24.Text;
-            switch (text) {
+            switch (comboBox24.Text) {
         case "(x64) Pro 2022 Premium v21.0.2.138":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser02/Category01/Multimedia/MAGIX.Movie.Edit.Pro/MAGIX.Movie.Edit.Pro_2022_Premium.v21.0.2.138_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox26TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox26.Text;
-      switch (text) {
+      switch (comboBox26.Text) {
         case "GOM Player 2.3.79 (x32,x64)":
           label76.Text = "30 MB";              break;
       }
         }
         
         private void Button26Click(object sender, System.EventArgs e) {
-            var text = comboBox26.Text;
-            switch (text) {
+            switch (comboBox26.Text) {
         case "GOM Player 2.3.79 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Multimedia/GOM.Player/GOM.Player_2.3.79_Build_5344_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox25TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox25.Text;
-      switch (text) {
+      switch (comboBox25.Text) {
         case "Google Earth 7.3.4.8642 (x32,x64)":
           label73.Text = "58 MB";              break;
       }
         }
         
         private void Button25Click(object sender, System.EventArgs e) {
-            var text = comboBox25.Text;
-            switch (text) {
+            switch (comboBox25.Text) {
         case "Google Earth 7.3.4.8642 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Internet.Web.Network/Google.Earth/Google.Earth_7.3.4.8642_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox28TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox28.Text;
-      switch (text) {
+      switch (comboBox28.Text) {
         case "WampServer 3.2.6 (x32)":
           label82.Text = "464 MB";
           break;
@@ -223,8 +199,7 @@ namespace App
         }
         
         private void Button28Click(object sender, System.EventArgs e) {
-            var text = comboBox28.Text;
-            switch (text) {
+            switch (comboBox28.Text) {
         case "WampServer 3.2.6 (x32)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Internet.Web.Network/WampServer/WampServer_3.2.6_Windows_32Bit.rar";
           NewDownload.Checked = true;              break;
@@ -234,24 +209,21 @@ namespace App
       }
         }
         private void ComboBox27TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox27.Text;
-      switch (text) {
+      switch (comboBox27.Text) {
         case "XAMPP 8.1.10 (x32,x64)":
           label79.Text = "152 MB";              break;
       }
         }
         
         private void Button27Click(object sender, System.EventArgs e) {
-            var text = comboBox27.Text;
-            switch (text) {
+            switch (comboBox27.Text) {
         case "XAMPP 8.1.10 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Internet.Web.Network/XAMPP/XAMPP_8.1.1_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox29TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox29.Text;
-      switch (text) {
+      switch (comboBox29.Text) {
         case "PuTTY 0.77 (x64)":
           label85.Text = "2.8 MB";
           break;
@@ -261,8 +233,7 @@ namespace App
         }
         
         private void Button29Click(object sender, System.EventArgs e) {
-            var text = comboBox29.Text;
-            switch (text) {
+            switch (comboBox29.Text) {
         case "PuTTY 0.77 (x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Internet.Web.Network/PuTTY/PuTTY_0.77_Windows_64Bit.rar";
           NewDownload.Checked = true;              break;
@@ -272,8 +243,7 @@ namespace App
       }
         }
         private void ComboBox30TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox30.Text;
-      switch (text) {
+      switch (comboBox30.Text) {
         case "Firefox 104.0.2 (x32)":
           label88.Text = "54 MB";
           break;
@@ -283,8 +253,7 @@ namespace App
         }
         
         private void Button30Click(object sender, System.EventArgs e) {
-            var text = comboBox30.Text;
-            switch (text) {
+            switch (comboBox30.Text) {
         case "Firefox 104.0.2 (x32)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Internet.Web.Network/Firefox/Firefox_104.0.2_Windows_32Bit.rar";
           NewDownload.Checked = true;              break;
@@ -294,40 +263,35 @@ namespace App
       }
         }
         private void ComboBox32TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox32.Text;
-      switch (text) {
+      switch (comboBox32.Text) {
         case "Rufus 3.20 (x32,x64)":
           label94.Text = "1.3 MB";              break;
       }
         }
         
         private void Button32Click(object sender, System.EventArgs e) {
-            var text = comboBox32.Text;
-            switch (text) {
+            switch (comboBox32.Text) {
         case "Rufus 3.20 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Other/Rufus/Rufus_3.20_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox31TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox31.Text;
-      switch (text) {
+      switch (comboBox31.Text) {
         case "USB Secure 2.2.2 (x32,x64)":
           label91.Text = "1.4 MB";              break;
       }
         }
         
         private void Button31Click(object sender, System.EventArgs e) {
-            var text = comboBox31.Text;
-            switch (text) {
+            switch (comboBox31.Text) {
         case "USB Secure 2.2.2 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser02/Category01/Security/USB.Secure/USB.Secure_2.2.2_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox33TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox33.Text;
-      switch (text) {
+      switch (comboBox33.Text) {
         case "AnyBurn 5.3 (x32)":
           label97.Text = "1.8 MB";
           break;
@@ -337,8 +301,7 @@ namespace App
         }
         
         private void Button33Click(object sender, System.EventArgs e) {
-            var text = comboBox33.Text;
-            switch (text) {
+            switch (comboBox33.Text) {
         case "AnyBurn 5.3 (x32)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Multimedia/AnyBurn/AnyBurn_5.3_Windows_32Bit.rar";
           NewDownload.Checked = true;              break;
@@ -348,72 +311,63 @@ namespace App
       }
         }
         private void ComboBox34TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox34.Text;
-      switch (text) {
+      switch (comboBox34.Text) {
         case "Kit 18.0.1.1 (x64)":
           label100.Text = "159 MB";              break;
       }
         }
         
         private void Button34Click(object sender, System.EventArgs e) {
-            var text = comboBox34.Text;
-            switch (text) {
+            switch (comboBox34.Text) {
         case "Kit 18.0.1.1 (x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Programming/Java.SE.Development.Kit/Java.SE.Development.Kit_18.0.1.1_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox36TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox36.Text;
-      switch (text) {
+      switch (comboBox36.Text) {
         case "TuneUp 21.4.3594 (x64)":
           label106.Text = "189 MB";              break;
       }
         }
         
         private void Button36Click(object sender, System.EventArgs e) {
-            var text = comboBox36.Text;
-            switch (text) {
+            switch (comboBox36.Text) {
         case "TuneUp 21.4.3594 (x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser02/Category01/Optimize/AVG.TuneUp/AVG.TuneUp_21.4.3594_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox35TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox35.Text;
-      switch (text) {
+      switch (comboBox35.Text) {
         case "Technician 6.00.9727 (x32,x64)":
           label103.Text = "44 MB";              break;
       }
         }
         
         private void Button35Click(object sender, System.EventArgs e) {
-            var text = comboBox35.Text;
-            switch (text) {
+            switch (comboBox35.Text) {
         case "Technician 6.00.9727 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser02/Category01/Optimize/CCleaner.Technician/CCleaner.Technician_6.00.9727_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox37TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox37.Text;
-      switch (text) {
+      switch (comboBox37.Text) {
         case "phpMyAdmin 5.2.0 (x32,x64)":
           label109.Text = "12 MB";              break;
       }
         }
         
         private void Button37Click(object sender, System.EventArgs e) {
-            var text = comboBox37.Text;
-            switch (text) {
+            switch (comboBox37.Text) {
         case "phpMyAdmin 5.2.0 (x32,x64)":
           textBox1.Text = "https://dl1.wikishare.ir/sdlftpuser09/Category01/Programming/phpMyAdmin/phpMyAdmin_5.2.0_Windows.rar";
           NewDownload.Checked = true;              break;
       }
         }
         private void ComboBox38TextChanged(object sender, System.EventArgs e) {
-      var text = comboBox38.Text;
-      switch (text) {
+      switch (comboBox38.Text) {
         case "ROM 2021 v23.0.1.20 (x32,x64)":
           label112.Text = "199 MB";
           break;
@@ -423,8 +377,7 @@ namespace App
         }
         
         private void Button38Click(object sender, System.EventArgs e) {
-            var text = comboBox38.Text;
-            switch (text) {
+            switch (comboBox38.Text) {
         case "ROM 2021 v23.0.1.20 (x32,x64)":
           textBox1.Text = "https://dl2.soft98.ir/soft/n/Nero.Burning.ROM.23.0.1.20.rar";
           NewDownload.Checked = true;              break;
