@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace App
 {
     partial class pageapp
@@ -481,4 +480,3 @@ namespace App
         }
     }
 }
-#pragma warning restore
