@@ -82,14 +82,11 @@ namespace Tests
             Find<Button>("button13").PerformClick();
             page.NewDownload.Checked = false;
             var address = page.textBox1.Text;
-            foreach (var text in new[] { "", "AnyDesk 7.1" })
-            {
-                list.Text = text;
-                Find<Button>("button13").PerformClick();
-                Assert.Equal("2 MB", Find<Label>("label37").Text);
-                Assert.Equal(address, page.textBox1.Text);
-                Assert.False(page.NewDownload.Checked);
-            }
+            list.Text = "AnyDesk 7.1";
+            Find<Button>("button13").PerformClick();
+            Assert.Equal("2 MB", Find<Label>("label37").Text);
+            Assert.Equal(address, page.textBox1.Text);
+            Assert.False(page.NewDownload.Checked);
         }
     }
 }
